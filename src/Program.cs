@@ -18,6 +18,10 @@ namespace PartOne
             // '0' to '9' are consecutive codes, so '7' gives 7.
             return a - '0';
         }
+        public static int concatToInt(char a, char b)
+        {
+            return charToNumber(a) * 10 + charToNumber(b);
+        }
 
         static void Main(string[] args)
         {
@@ -27,8 +31,9 @@ namespace PartOne
 
             System.IO.StreamReader file = new System.IO.StreamReader("Puzzle.txt");
             // Byte length is at least the character count, so the buffer fits; unused trailing
-            // slots stay '\0' and are skipped as neither digit nor newline.
-            char[] content = new char[file.BaseStream.Length];
+            // slots stay '\0' and are skipped as neither digit nor newline. The one slot more is
+            // always '\0' and ends a last line that has no '\n'.
+            char[] content = new char[file.BaseStream.Length + 1];
             file.Read(content, 0, (int)file.BaseStream.Length);
             file.Close();
 
@@ -36,7 +41,7 @@ namespace PartOne
             for (int a = 0; a < content.Length; a++)
             {
                 // A '\r' before '\n' is not a digit, so it is ignored.
-                if ('\n'.Equals(content[a]))
+                if ('\n'.Equals(content[a]) || (a == content.Length - 1 && first != '\0'))
                 {
                     char r_f, r_l;
                     // last stays '\0' when a line holds only one digit, so that digit is used
