@@ -41,7 +41,7 @@ namespace PartOne
             for (int a = 0; a < content.Length; a++)
             {
                 // A '\r' before '\n' is not a digit, so it is ignored.
-                if ('\n'.Equals(content[a]) || (a == content.Length - 1 && first != '\0'))
+                if (('\n'.Equals(content[a]) || a == content.Length - 1) && first != '\0')
                 {
                     char r_f, r_l;
                     // last stays '\0' when a line holds only one digit, so that digit is used
