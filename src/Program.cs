@@ -43,20 +43,18 @@ namespace PartOne
                 // A '\r' before '\n' is not a digit, so it is ignored.
                 if (('\n'.Equals(content[a]) || a == content.Length - 1) && first != '\0')
                 {
-                    char r_f, r_l;
+                    char r_l;
                     // last stays '\0' when a line holds only one digit, so that digit is used
                     // twice; "a7b" yields 7 and 7.
                     if (last != '\0')
                     {
-                        r_f = first;
                         r_l = last;
                     }
                     else
                     {
-                        r_f = first;
                         r_l = first;
                     }
-                    count += concatToInt(r_f, r_l);
+                    count += concatToInt(first, r_l);
                     first = '\0';
                     last = '\0';
                 }
